@@ -355,4 +355,16 @@ namespace CADDYMODELLib
         
         WIDTH_BY_LAYER = -1,
     }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.GuidAttribute("323C6838-CF1F-48F8-B524-0799B9031A22")]
+    public enum tagATTSTRGTYPE
+    {
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.GuidAttribute("5EFBE564-CF6D-47D9-AC0D-A5DEDC415CDB")]
+    public enum tagATTREALTYPE
+    {
+    }
 }
