@@ -194,6 +194,16 @@ static HRESULT EnumNext(Obj *e, uint32_t n, VARIANT *out, uint32_t *fetched)
     return k == n ? S_OK : S_FALSE;
 }
 
+/* A new named item of that kind at the end of v; a name already in v fails. */
+static HRESULT define(Vec *v, int kind, BSTR name, Obj **out)
+{
+    if (named(v, name, -1)) return E_FAIL;
+    Obj *o = newobj(kind);
+    o->name = bdup(name);
+    push(v, o);
+    return give(o, out);
+}
+
 /* ICADdyUdoObject */
 static Val *findval(Obj *o, BSTR name)
 {
@@ -266,12 +276,7 @@ static HRESULT PropsFind(Obj *o, BSTR name, Obj **out)
 }
 static HRESULT PropsAdd(Obj *o, BSTR name, int type, Obj **out)
 {
-    if (!o->ref) return E_FAIL;
-    if (named(&o->ref->props[o->flag], name, -1)) return E_FAIL;
-    Obj *p = newobj(UDOPROPERTY);
-    p->name = bdup(name);
-    push(&o->ref->props[o->flag], p);
-    return give(p, out);
+    return o->ref ? define(&o->ref->props[o->flag], UDOPROPERTY, name, out) : E_FAIL;
 }
 static HRESULT PropsRemove(Obj *o, Obj *p)
 {
@@ -286,29 +291,21 @@ static HRESULT PropsInit(Obj *o, Obj *cls, int eStatic)
 }
 
 /* ICADdyUserAttTypeManager */
-static HRESULT CreateAtt(int kind, BSTR name, Obj **out)
-{
-    if (named(&atttypes, name, -1)) return E_FAIL;
-    Obj *t = newobj(kind);
-    t->name = bdup(name);
-    push(&atttypes, t);
-    return give(t, out);
-}
 static HRESULT MgrCreateString(Obj *o, BSTR name, int eVisible, int ePickable, int ePosUnderPrevAtt,
     int ePosMoveWithOwner, int eCopyOnSplit, int eCopyWithOwner, int eStrgType, int eChangeable, Obj **out)
 {
-    return CreateAtt(ATTSTRING, name, out);
+    return define(&atttypes, ATTSTRING, name, out);
 }
 static HRESULT MgrCreateReal(Obj *o, BSTR name, int eVisible, int ePickable, int ePosUnderPrevAtt,
     int ePosMoveWithOwner, int eCopyOnSplit, int eCopyWithOwner, int eRealType, int i2NumberOfDecimals, Obj **out)
 {
-    return CreateAtt(ATTREAL, name, out);
+    return define(&atttypes, ATTREAL, name, out);
 }
 static HRESULT MgrCreateFile(Obj *o, BSTR name, int eVisible, int ePickable, int ePosUnderPrevAtt,
     int ePosMoveWithOwner, int eCopyOnSplit, int eCopyWithOwner, BSTR pcCreator, BSTR pcEditor,
     BSTR pcViewer, BSTR pcDefaultValue, Obj **out)
 {
-    return CreateAtt(ATTFILE, name, out);
+    return define(&atttypes, ATTFILE, name, out);
 }
 static HRESULT MgrFindString(Obj *o, BSTR name, Obj **out) { return give(named(&atttypes, name, ATTSTRING), out); }
 static HRESULT MgrFindReal(Obj *o, BSTR name, Obj **out) { return give(named(&atttypes, name, ATTREAL), out); }
