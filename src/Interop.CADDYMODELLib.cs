@@ -5,7 +5,7 @@ namespace CADDYMODELLib
     /// the type in the type library. Members cross COM as plain integers, so renaming is harmless
     /// to callers, but changing a number or a GUID breaks the match with the library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("E06902E8-E624-43C4-8305-63000976A85F")]
     public enum tagCADDYUDOPROPERTYTYPE
     {
@@ -47,7 +47,7 @@ namespace CADDYMODELLib
         UDOPROPERTY_STRINGARRAY = 35,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("8BCEF2B2-2C3E-470B-A93C-5B7B54336929")]
     public enum tagCOLLISIONCHECK
     {
@@ -61,7 +61,7 @@ namespace CADDYMODELLib
         COLLISIONCHECK_OVERLAPPING = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("17E90D66-8FC9-11D3-AC0D-0000B493A187")]
     public enum tagCOLORSOURCETYPE
     {
@@ -75,7 +75,7 @@ namespace CADDYMODELLib
         COLOR_BY_OBJECT = 0,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("5CAF31DC-235E-11D3-93F7-00104B101FA6")]
     public enum tagFACEFILLMODE
     {
@@ -90,7 +90,7 @@ namespace CADDYMODELLib
         FACEFILL_COLOR = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("5CAF31D4-235E-11D3-93F7-00104B101FA6")]
     public enum tagFACESELECTION
     {
@@ -104,7 +104,7 @@ namespace CADDYMODELLib
         FACESELECTION_ENTIRE_AREA = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("E06902DB-E624-43C4-8305-63000976A85F")]
     public enum tagFONTTYPE
     {
@@ -118,7 +118,7 @@ namespace CADDYMODELLib
         FONTTYPE_TRUETYPE = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("B000C996-11E0-11D3-9385-00104B101FA6")]
     public enum tagHATCHPATTERN
     {
@@ -139,7 +139,7 @@ namespace CADDYMODELLib
         symbol_Pat = 6,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("48579831-2081-11D3-9384-00104B101FA6")]
     public enum tagLAYERTYPE
     {
@@ -176,7 +176,7 @@ namespace CADDYMODELLib
         LAYER_DIMTOLERANCE = 13,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("17E9116F-8FC9-11D3-AC0D-0000B493A187")]
     public enum tagLINESTYLESOURCETYPE
     {
@@ -190,7 +190,7 @@ namespace CADDYMODELLib
         STYLE_BY_ELEM = 0,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("17E911A0-8FC9-11D3-AC0D-0000B493A187")]
     public enum tagLINESTYLETYPE
     {
@@ -221,7 +221,7 @@ namespace CADDYMODELLib
         DASH_LONG_SHORT_SHORT = 9,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("17E9893A-9261-11D3-AC4F-0000B493A187")]
     public enum tagPICKABLESOURCETYPE
     {
@@ -237,7 +237,7 @@ namespace CADDYMODELLib
         NOPICKABLE_BY_ELEM = 6,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("48579841-2081-11D3-9384-00104B101FA6")]
     public enum tagRANKSOURCETYPE
     {
@@ -251,7 +251,7 @@ namespace CADDYMODELLib
         RANK_BY_LAYER = -1,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("C954F89F-F5DB-11D3-ACBA-0000B493A187")]
     public enum tagSKETCHBOARDMODE
     {
@@ -265,7 +265,7 @@ namespace CADDYMODELLib
         MODE_NORMAL = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("39A51C46-B281-11D3-9770-00104B8FB7FD")]
     public enum tagSKETCHBOARDTYPE
     {
@@ -277,7 +277,7 @@ namespace CADDYMODELLib
         TYPE_DETAIL = 2,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("B1201BE6-B0B9-11D3-93CA-00104B101FA6")]
     public enum tagTEXTBASE
     {
@@ -295,7 +295,7 @@ namespace CADDYMODELLib
         TEXTBASE_TOP = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("B1201B76-B0B9-11D3-93CA-00104B101FA6")]
     public enum tagTEXTJUSTIFICATION
     {
@@ -312,7 +312,7 @@ namespace CADDYMODELLib
         TEXTJUSTIFICATION_CENTER = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("B1201BEF-B0B9-11D3-93CA-00104B101FA6")]
     public enum tagTEXTSCORE
     {
@@ -326,7 +326,7 @@ namespace CADDYMODELLib
         TEXTSCORE_FRAME = 3,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("17E98943-9261-11D3-AC4F-0000B493A187")]
     public enum tagVISIBLESOURCETYPE
     {
@@ -342,7 +342,7 @@ namespace CADDYMODELLib
         INVISIBLE_BY_ELEM = 6,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("17E90DEB-8FC9-11D3-AC0D-0000B493A187")]
     public enum tagWIDTHSOURCETYPE
     {
@@ -356,13 +356,13 @@ namespace CADDYMODELLib
         WIDTH_BY_LAYER = -1,
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("323C6838-CF1F-48F8-B524-0799B9031A22")]
     public enum tagATTSTRGTYPE
     {
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.GuidAttribute("5EFBE564-CF6D-47D9-AC0D-A5DEDC415CDB")]
     public enum tagATTREALTYPE
     {
